@@ -1,0 +1,225 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+
+namespace DalveVio
+{
+    public partial class Splitter : Form
+    {
+        public Splitter()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Cuts the file into nfiles pieces named "&lt;name&gt;.1" to "&lt;name&gt;.&lt;nfiles&gt;"
+        /// in folderdest. Every piece but the last gets the same size, and the last also takes the
+        /// remainder.
+        /// </summary>
+        void split (int nfiles, string filename, string folderdest, ProgressBar pb)
+        {
+            Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
+            BinaryReader br = new BinaryReader(filetosplit);
+            // The whole file is held in one array, and every write below is a slice of it.
+            byte[] content = new byte[br.BaseStream.Length];
+            br.Read(content, 0, (int)br.BaseStream.Length);
+            // For example, 10 bytes into 3 files gives bytes = 3. Pieces 1 and 2 take 3 bytes at
+            // offsets 0 and 3, and piece 3 takes 10 - 6 = 4 bytes from offset 6.
+            int bytes = (int)content.Length / nfiles;
+            pb.Maximum = nfiles;
+            FileInfo fi = new FileInfo(filename);
+            for (int cont = 1; cont <= nfiles; cont++)
+            {
+                // Numbering starts at 1 with no gaps, because Joiner reads "<name>.1", "<name>.2"
+                // and so on until one is missing.
+                Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
+                if (cont < nfiles)
+                {
+                    newfile.Write(content, (cont - 1) * bytes, bytes);
+                    pb.Value += 1;
+                }
+                else if (cont == nfiles)
+                {
+                    // The last piece runs from its offset to the end of the array, so no bytes are
+                    // lost to the integer division.
+                    newfile.Write(content, (cont - 1) * bytes, (int)content.Length - ((cont - 1) * bytes));
+                    pb.Value = pb.Maximum;
+                }
+                // Each piece is flushed and closed before the next one is created.
+                newfile.Flush(); newfile.Close();
+            }
+            filetosplit.Close();
+        }
+        /// <summary>
+        /// Cuts the file into pieces of roughly bytesperfile bytes. It derives a piece count, then
+        /// splits evenly like the count overload.
+        /// </summary>
+        void split(long bytesperfile, string filename, string folderdest, ProgressBar pb)
+        {
+            Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
+            BinaryReader br = new BinaryReader(filetosplit);
+            byte[] content = new byte[br.BaseStream.Length];
+            // For example, 10 bytes with bytesperfile = 4 gives nfiles = 10 / 4 + 1 = 3, bytes =
+            // 10 / 3 = 3, and pieces of 3, 3 and 4 bytes.
+            int nfiles = (int)content.Length / (int)bytesperfile + 1;
+            br.Read(content, 0, (int)br.BaseStream.Length);
+            int bytes = (int)content.Length / nfiles;
+            FileInfo fi = new FileInfo(filename);
+            int sum = 0;
+            pb.Maximum = nfiles;
+            for (int cont = 1; cont <= nfiles; cont++)
+            {
+                Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
+                if (cont < nfiles)
+                {
+                    newfile.Write(content, (cont - 1) * bytes, bytes);
+                    sum += bytes;
+                    pb.Value += 1;
+                }
+                else {
+                    // sum equals (nfiles - 1) * bytes here, so this piece ends exactly at the end
+                    // of the file.
+                    newfile.Write(content, (cont - 1) * bytes, (int)content.Length - (int)sum);
+                    pb.Value = pb.Maximum;
+                }
+                newfile.Flush(); newfile.Close();
+            }
+            filetosplit.Close();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (ofdfiletosplit.ShowDialog() == DialogResult.OK)
+            {
+                txtfile.Text = ofdfiletosplit.FileName;
+                gBmethod.Enabled = true;
+                gBother.Enabled = true;
+            }
+        }
+
+        private void rBnfiles_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rBnfiles.Checked == true)
+            {
+                lblmethod.Text = "Split into:";
+                lblfilemb.Text = "files";
+            }
+            else {
+                lblmethod.Text = "Split in volumes of:";
+                lblfilemb.Text = "bytes";
+            }
+            // This handler also fires when the button is unchecked, so it covers both radio
+            // buttons.
+            gBother.Enabled = true;
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            // DoWork reads and updates controls from the worker thread. This turns off the check
+            // that would otherwise throw on those calls.
+            Control.CheckForIllegalCrossThreadCalls = false;
+            bgwsplit.RunWorkerAsync();
+
+            
+        }
+
+        private void button1_Click_1(object sender, EventArgs e)
+        {
+           
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            if (fbd.ShowDialog() == DialogResult.OK)
+            {
+                txtto.Text = fbd.SelectedPath;
+                btnsplit.Enabled = true;
+            }
+        }
+
+        private void bgwsplit_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                #region checkfield
+                if (txtfile.Text != "")
+                {
+                    if (txtnumber.Text != "")
+                    {
+                        if (txtto.Text != "")
+                        {
+                            #endregion
+                            #region split
+                            int val;
+                            // The same field holds a piece count or a piece size, depending on
+                            // rBnfiles.
+                            if (int.TryParse(txtnumber.Text, out val)==true) 
+                            {
+                                if (rBnfiles.Checked == true)
+                                {
+                                    split(val, txtfile.Text, txtto.Text, pbsplit);
+                                }
+                                else
+                                {
+
+                                    // The cast to long selects the size overload. Without it the
+                                    // count overload would run.
+                                    split((long)val, txtfile.Text, txtto.Text, pbsplit);
+                                }
+                                MessageBox.Show("Splitting completed successfully!",
+                                    "Completed",
+                                    MessageBoxButtons.OK,
+                                    MessageBoxIcon.Asterisk);
+                            }
+                            else
+                            {
+                                MessageBox.Show("Be sure to have compiled each field correctly!");
+                            }
+                            #endregion
+                        }
+                        else
+                        {
+                            MessageBox.Show("Be sure to have compiled each field!");
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("Be sure to have compiled each field!");
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("Be sure to have compiled each field!");
+                }
+                #region
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(
+                    ex.Message,
+                    ex.Source,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
+            #endregion
+            #region blank txt
+            // The reset runs after success and after failure, so every run starts again from
+            // choosing a file.
+            pbsplit.Value = 0;
+            txtfile.Text = "";
+            gBmethod.Enabled = false;
+            txtnumber.Text = "";
+            txtto.Text = "";
+            gBother.Enabled = false;
+            btnsplit.Enabled = false;
+            #endregion
+        }
+
+       
+
+
+
+    }
+}
