@@ -18,7 +18,7 @@ namespace DalveVio
         /// </summary>
         void join(string filename, string jointo, ProgressBar pb)
         {
-            FileStream fs = new FileStream(jointo, FileMode.Create, FileAccess.Write);
+            using FileStream fs = new FileStream(jointo, FileMode.Create, FileAccess.Write);
             BinaryWriter bw = new BinaryWriter(fs);
             int cont = 1;
             int all = 0;
@@ -28,30 +28,32 @@ namespace DalveVio
             {
                 all++;
             }
-            pb.Maximum = all;
+            Program.OnUiThread(pb, () => pb.Maximum = all);
             while (File.Exists(filename + "." + cont) == true)
             {
                 
-                FileStream fsource = new FileStream(filename + "." + cont, FileMode.Open, FileAccess.Read);
+                using FileStream fsource = new FileStream(filename + "." + cont, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fsource);
-                byte[] content = new byte[fsource.Length];
-                br.Read(content, 0, (int)content.Length);
-                bw.Write(content, 0, (int)content.Length);
+                // The piece is copied a block at a time, so a piece of any size can be joined.
+                fsource.CopyTo(fs);
                 bw.Flush();
                 fs.Flush();
                 fsource.Close();
                 br.Close();
-                pb.Value += 1;
+                Program.OnUiThread(pb, () => pb.Value += 1);
                 cont++;
             }
             // Fills the bar even when no piece was found and the maximum is 0.
-            pb.Value = all;
+            Program.OnUiThread(pb, () => pb.Value = all);
             fs.Close();bw.Close();
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
-            bgwJoin.RunWorkerAsync();
+            // A click while a join still runs is ignored: the worker runs one join at a time.
+            if (bgwJoin.IsBusy == false)
+            {
+                bgwJoin.RunWorkerAsync();
+            }
         }
 
         private void btnopen_Click(object sender, EventArgs e)
@@ -70,8 +72,9 @@ namespace DalveVio
         private void button2_Click(object sender, EventArgs e)
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            // Takes the text between the first and second dot, e.g. "report.pdf.1" gives "pdf".
-            string extension = txtfile.Text.Split('.')[1];
+            // Takes the text between the first and second dot of the file's name, e.g. "report.pdf.1"
+            // gives "pdf".
+            string extension = Path.GetFileName(txtfile.Text).Split('.')[1];
             sfd.Filter = extension + " files | *." + extension;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
@@ -84,35 +87,45 @@ namespace DalveVio
         {
             try
             {
-                // Removing ".1" turns "report.pdf.1" into the base name "report.pdf".
-                join(txtfile.Text.Replace(".1", ""), txtto.Text, pbjoin);
-                MessageBox.Show("Joining completed!",
-                    "Completed",
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Asterisk);
-                if (MessageBox.Show(
-                    "Do you want to open the joined file?",
-                    "Open the file",
-                    MessageBoxButtons.YesNo,
-                    MessageBoxIcon.Question) == DialogResult.Yes)
+                // DoWork reads the fields and shows its messages on the UI thread.
+                string file = null, to = null;
+                Program.OnUiThread(this, delegate { file = txtfile.Text; to = txtto.Text; });
+                // Dropping the last extension, ".1", turns "report.pdf.1" into the base name
+                // "report.pdf".
+                join(Path.ChangeExtension(file, null), to, pbjoin);
+                Program.OnUiThread(this, delegate
                 {
-                    // Opens the joined file with the program associated with its extension.
-                    System.Diagnostics.Process.Start(txtto.Text);
-                }
+                    MessageBox.Show("Joining completed!",
+                        "Completed",
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Asterisk);
+                    if (MessageBox.Show(
+                        "Do you want to open the joined file?",
+                        "Open the file",
+                        MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        // Opens the joined file with the program associated with its extension.
+                        System.Diagnostics.Process.Start(to);
+                    }
+                });
             }
             catch (Exception ex)
             {
-                MessageBox.Show(
+                Program.OnUiThread(this, () => MessageBox.Show(
                     ex.Message,
                     ex.Source, 
                     MessageBoxButtons.OK,
-                    MessageBoxIcon.Error);
+                    MessageBoxIcon.Error));
             }
-            pbjoin.Value = 0;
-            txtfile.Text = "";
-            gBother.Enabled = false;
-            txtto.Text = "";
-            btnjoin.Enabled = false;
+            Program.OnUiThread(this, delegate
+            {
+                pbjoin.Value = 0;
+                txtfile.Text = "";
+                gBother.Enabled = false;
+                txtto.Text = "";
+                btnjoin.Enabled = false;
+            });
         }
 
 

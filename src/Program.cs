@@ -16,5 +16,14 @@ namespace DalveVio
             // Form1 is the main window, so closing it ends the application.
             Application.Run(new Form1());
         }
+
+        /// <summary>
+        /// Runs change on the thread that made control. The background workers read and change
+        /// the windows' controls, and show their message boxes, only through this.
+        /// </summary>
+        internal static void OnUiThread(Control control, MethodInvoker change)
+        {
+            if (control.InvokeRequired) control.Invoke(change); else change();
+        }
     }
 }

@@ -19,32 +19,30 @@ namespace DalveVio
         /// </summary>
         void split (int nfiles, string filename, string folderdest, ProgressBar pb)
         {
-            Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
+            using Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(filetosplit);
-            // The whole file is held in one array, and every write below is a slice of it.
-            byte[] content = new byte[br.BaseStream.Length];
-            br.Read(content, 0, (int)br.BaseStream.Length);
+            // The pieces are copied from the file in turn, so a file of any size can be split.
             // For example, 10 bytes into 3 files gives bytes = 3. Pieces 1 and 2 take 3 bytes at
             // offsets 0 and 3, and piece 3 takes 10 - 6 = 4 bytes from offset 6.
-            int bytes = (int)content.Length / nfiles;
-            pb.Maximum = nfiles;
+            long bytes = br.BaseStream.Length / nfiles;
+            Program.OnUiThread(pb, () => pb.Maximum = nfiles);
             FileInfo fi = new FileInfo(filename);
             for (int cont = 1; cont <= nfiles; cont++)
             {
                 // Numbering starts at 1 with no gaps, because Joiner reads "<name>.1", "<name>.2"
                 // and so on until one is missing.
-                Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
+                using Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
                 if (cont < nfiles)
                 {
-                    newfile.Write(content, (cont - 1) * bytes, bytes);
-                    pb.Value += 1;
+                    copy(br, newfile, bytes);
+                    Program.OnUiThread(pb, () => pb.Value += 1);
                 }
                 else if (cont == nfiles)
                 {
-                    // The last piece runs from its offset to the end of the array, so no bytes are
+                    // The last piece runs from its offset to the end of the file, so no bytes are
                     // lost to the integer division.
-                    newfile.Write(content, (cont - 1) * bytes, (int)content.Length - ((cont - 1) * bytes));
-                    pb.Value = pb.Maximum;
+                    copy(br, newfile, br.BaseStream.Length - ((cont - 1) * bytes));
+                    Program.OnUiThread(pb, () => pb.Value = pb.Maximum);
                 }
                 // Each piece is flushed and closed before the next one is created.
                 newfile.Flush(); newfile.Close();
@@ -57,35 +55,46 @@ namespace DalveVio
         /// </summary>
         void split(long bytesperfile, string filename, string folderdest, ProgressBar pb)
         {
-            Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
+            using Stream filetosplit = File.Open(filename, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(filetosplit);
-            byte[] content = new byte[br.BaseStream.Length];
             // For example, 10 bytes with bytesperfile = 4 gives nfiles = 10 / 4 + 1 = 3, bytes =
             // 10 / 3 = 3, and pieces of 3, 3 and 4 bytes.
-            int nfiles = (int)content.Length / (int)bytesperfile + 1;
-            br.Read(content, 0, (int)br.BaseStream.Length);
-            int bytes = (int)content.Length / nfiles;
+            int nfiles = (int)(br.BaseStream.Length / bytesperfile + 1);
+            long bytes = br.BaseStream.Length / nfiles;
             FileInfo fi = new FileInfo(filename);
-            int sum = 0;
-            pb.Maximum = nfiles;
+            long sum = 0;
+            Program.OnUiThread(pb, () => pb.Maximum = nfiles);
             for (int cont = 1; cont <= nfiles; cont++)
             {
-                Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
+                using Stream newfile = File.Create(folderdest + @"\" + fi.Name + "." + cont);
                 if (cont < nfiles)
                 {
-                    newfile.Write(content, (cont - 1) * bytes, bytes);
+                    copy(br, newfile, bytes);
                     sum += bytes;
-                    pb.Value += 1;
+                    Program.OnUiThread(pb, () => pb.Value += 1);
                 }
                 else {
                     // sum equals (nfiles - 1) * bytes here, so this piece ends exactly at the end
                     // of the file.
-                    newfile.Write(content, (cont - 1) * bytes, (int)content.Length - (int)sum);
-                    pb.Value = pb.Maximum;
+                    copy(br, newfile, br.BaseStream.Length - sum);
+                    Program.OnUiThread(pb, () => pb.Value = pb.Maximum);
                 }
                 newfile.Flush(); newfile.Close();
             }
             filetosplit.Close();
+        }
+        /// <summary>
+        /// Copies the next count bytes of the file into the piece, a block at a time.
+        /// </summary>
+        void copy(BinaryReader br, Stream newfile, long count)
+        {
+            byte[] block = new byte[1 << 20];
+            int read;
+            while (count > 0 && (read = br.Read(block, 0, (int)Math.Min(block.Length, count))) > 0)
+            {
+                newfile.Write(block, 0, read);
+                count -= read;
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -116,10 +125,11 @@ namespace DalveVio
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // DoWork reads and updates controls from the worker thread. This turns off the check
-            // that would otherwise throw on those calls.
-            Control.CheckForIllegalCrossThreadCalls = false;
-            bgwsplit.RunWorkerAsync();
+            // A click while a split still runs is ignored: the worker runs one split at a time.
+            if (bgwsplit.IsBusy == false)
+            {
+                bgwsplit.RunWorkerAsync();
+            }
 
             
         }
@@ -144,76 +154,86 @@ namespace DalveVio
             try
             {
                 #region checkfield
-                if (txtfile.Text != "")
+                // DoWork reads the fields and shows its messages on the UI thread.
+                string file = null, number = null, to = null;
+                bool nfiles = false;
+                Program.OnUiThread(this, delegate
                 {
-                    if (txtnumber.Text != "")
+                    file = txtfile.Text; number = txtnumber.Text; to = txtto.Text; nfiles = rBnfiles.Checked;
+                });
+                if (file != "")
+                {
+                    if (number != "")
                     {
-                        if (txtto.Text != "")
+                        if (to != "")
                         {
                             #endregion
                             #region split
                             int val;
                             // The same field holds a piece count or a piece size, depending on
                             // rBnfiles.
-                            if (int.TryParse(txtnumber.Text, out val)==true) 
+                            if (int.TryParse(number, out val)==true) 
                             {
-                                if (rBnfiles.Checked == true)
+                                if (nfiles == true)
                                 {
-                                    split(val, txtfile.Text, txtto.Text, pbsplit);
+                                    split(val, file, to, pbsplit);
                                 }
                                 else
                                 {
 
                                     // The cast to long selects the size overload. Without it the
                                     // count overload would run.
-                                    split((long)val, txtfile.Text, txtto.Text, pbsplit);
+                                    split((long)val, file, to, pbsplit);
                                 }
-                                MessageBox.Show("Splitting completed successfully!",
+                                Program.OnUiThread(this, () => MessageBox.Show("Splitting completed successfully!",
                                     "Completed",
                                     MessageBoxButtons.OK,
-                                    MessageBoxIcon.Asterisk);
+                                    MessageBoxIcon.Asterisk));
                             }
                             else
                             {
-                                MessageBox.Show("Be sure to have compiled each field correctly!");
+                                Program.OnUiThread(this, () => MessageBox.Show("Be sure to have compiled each field correctly!"));
                             }
                             #endregion
                         }
                         else
                         {
-                            MessageBox.Show("Be sure to have compiled each field!");
+                            Program.OnUiThread(this, () => MessageBox.Show("Be sure to have compiled each field!"));
                         }
                     }
                     else
                     {
-                        MessageBox.Show("Be sure to have compiled each field!");
+                        Program.OnUiThread(this, () => MessageBox.Show("Be sure to have compiled each field!"));
                     }
                 }
                 else
                 {
-                    MessageBox.Show("Be sure to have compiled each field!");
+                    Program.OnUiThread(this, () => MessageBox.Show("Be sure to have compiled each field!"));
                 }
                 #region
             }
             catch (Exception ex)
             {
-                MessageBox.Show(
+                Program.OnUiThread(this, () => MessageBox.Show(
                     ex.Message,
                     ex.Source,
                     MessageBoxButtons.OK,
-                    MessageBoxIcon.Error);
+                    MessageBoxIcon.Error));
             }
             #endregion
             #region blank txt
             // The reset runs after success and after failure, so every run starts again from
             // choosing a file.
-            pbsplit.Value = 0;
-            txtfile.Text = "";
-            gBmethod.Enabled = false;
-            txtnumber.Text = "";
-            txtto.Text = "";
-            gBother.Enabled = false;
-            btnsplit.Enabled = false;
+            Program.OnUiThread(this, delegate
+            {
+                pbsplit.Value = 0;
+                txtfile.Text = "";
+                gBmethod.Enabled = false;
+                txtnumber.Text = "";
+                txtto.Text = "";
+                gBother.Enabled = false;
+                btnsplit.Enabled = false;
+            });
             #endregion
         }
 
