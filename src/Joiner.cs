@@ -33,13 +33,11 @@ namespace DalveVio
             {
                 
                 using FileStream fsource = new FileStream(filename + "." + cont, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fsource);
                 // The piece is copied a block at a time, so a piece of any size can be joined.
                 fsource.CopyTo(fs);
                 bw.Flush();
                 fs.Flush();
                 fsource.Close();
-                br.Close();
                 Program.OnUiThread(pb, () => pb.Value += 1);
                 cont++;
             }
