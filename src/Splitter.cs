@@ -84,11 +84,11 @@ namespace DalveVio
             filetosplit.Close();
         }
         /// <summary>
-        /// Copies the next count bytes of the file into the piece, a block at a time.
+        /// Copies the next count bytes of the file into the piece, a block of at most 1 MB at a time.
         /// </summary>
         void copy(BinaryReader br, Stream newfile, long count)
         {
-            byte[] block = new byte[1 << 20];
+            byte[] block = new byte[Math.Min(1 << 20, count)];
             int read;
             while (count > 0 && (read = br.Read(block, 0, (int)Math.Min(block.Length, count))) > 0)
             {
