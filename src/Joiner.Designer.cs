@@ -54,7 +54,7 @@ namespace DalveVio
             this.btnjoin.Text = "Join!";
             this.btnjoin.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnjoin.UseVisualStyleBackColor = true;
-            this.btnjoin.Click += new System.EventHandler(this.button1_Click);
+            this.btnjoin.Click += new System.EventHandler(this.btnjoin_Click);
             // 
             // gbFile
             // 
@@ -105,7 +105,7 @@ namespace DalveVio
             this.btnsave.Size = new System.Drawing.Size(29, 25);
             this.btnsave.TabIndex = 4;
             this.btnsave.UseVisualStyleBackColor = true;
-            this.btnsave.Click += new System.EventHandler(this.button2_Click);
+            this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
             // txtto
             // 

@@ -45,7 +45,7 @@ namespace DalveVio
             Program.OnUiThread(pb, () => pb.Value = all);
             fs.Close();bw.Close();
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnjoin_Click(object sender, EventArgs e)
         {
             // A click while a join still runs is ignored: the worker runs one join at a time.
             if (bgwJoin.IsBusy == false)
@@ -67,7 +67,7 @@ namespace DalveVio
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnsave_Click(object sender, EventArgs e)
         {
             SaveFileDialog sfd = new SaveFileDialog();
             // Takes the text between the first and second dot of the file's name, e.g. "report.pdf.1"

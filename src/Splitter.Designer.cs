@@ -78,7 +78,7 @@ namespace DalveVio
             this.btnopen.Size = new System.Drawing.Size(29, 25);
             this.btnopen.TabIndex = 2;
             this.btnopen.UseVisualStyleBackColor = true;
-            this.btnopen.Click += new System.EventHandler(this.button1_Click);
+            this.btnopen.Click += new System.EventHandler(this.btnopen_Click);
             // 
             // gBmethod
             // 
@@ -196,7 +196,7 @@ namespace DalveVio
             this.btnsplit.Text = "Split!";
             this.btnsplit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnsplit.UseVisualStyleBackColor = true;
-            this.btnsplit.Click += new System.EventHandler(this.button3_Click);
+            this.btnsplit.Click += new System.EventHandler(this.btnsplit_Click);
             // 
             // ofdfiletosplit
             // 

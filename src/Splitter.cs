@@ -97,7 +97,7 @@ namespace DalveVio
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnopen_Click(object sender, EventArgs e)
         {
             if (ofdfiletosplit.ShowDialog() == DialogResult.OK)
             {
@@ -123,7 +123,7 @@ namespace DalveVio
             gBother.Enabled = true;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnsplit_Click(object sender, EventArgs e)
         {
             // A click while a split still runs is ignored: the worker runs one split at a time.
             if (bgwsplit.IsBusy == false)

@@ -108,7 +108,7 @@ namespace DalveVio.Tests
             using (var splitter = new Splitter())
             {
                 string outdir = Directory.CreateDirectory(Path.Combine(dir, "out")).FullName;
-                var threads = ClickTwiceAndWait(splitter, "button3_Click", "bgwsplit", new Dictionary<string, string>
+                var threads = ClickTwiceAndWait(splitter, "btnsplit_Click", "bgwsplit", new Dictionary<string, string>
                     { { "txtfile", Original() }, { "txtnumber", "3" }, { "txtto", outdir } });
                 Assert.Equal(new long[] { 3, 3, 4 }, PieceSizes(Path.Combine(outdir, "report.pdf")));
                 Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, threads);
@@ -124,7 +124,7 @@ namespace DalveVio.Tests
             string joined = Path.Combine(dir, "joined.bin");
             using (var joiner = new Joiner())
             {
-                var threads = ClickTwiceAndWait(joiner, "button1_Click", "bgwJoin", new Dictionary<string, string>
+                var threads = ClickTwiceAndWait(joiner, "btnjoin_Click", "bgwJoin", new Dictionary<string, string>
                     { { "txtfile", name + ".1" }, { "txtto", joined } });
                 Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, threads);
             }
