@@ -19,7 +19,6 @@ namespace DalveVio
         void join(string filename, string jointo, ProgressBar pb)
         {
             using FileStream fs = new FileStream(jointo, FileMode.Create, FileAccess.Write);
-            BinaryWriter bw = new BinaryWriter(fs);
             int cont = 1;
             int all = 0;
             // Counts consecutive pieces up to the first missing number to set the progress
@@ -35,7 +34,6 @@ namespace DalveVio
                 using FileStream fsource = new FileStream(filename + "." + cont, FileMode.Open, FileAccess.Read);
                 // The piece is copied a block at a time, so a piece of any size can be joined.
                 fsource.CopyTo(fs);
-                bw.Flush();
                 fs.Flush();
                 fsource.Close();
                 Program.OnUiThread(pb, () => pb.Value += 1);
@@ -43,7 +41,7 @@ namespace DalveVio
             }
             // Fills the bar even when no piece was found and the maximum is 0.
             Program.OnUiThread(pb, () => pb.Value = all);
-            fs.Close();bw.Close();
+            fs.Close();
         }
         private void btnjoin_Click(object sender, EventArgs e)
         {
