@@ -37,7 +37,7 @@ namespace DalveVio
             this.rBnfiles = new System.Windows.Forms.RadioButton();
             this.gBother = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnsave = new System.Windows.Forms.Button();
             this.lblfilemb = new System.Windows.Forms.Label();
             this.txtto = new System.Windows.Forms.TextBox();
             this.txtnumber = new System.Windows.Forms.TextBox();
@@ -119,7 +119,7 @@ namespace DalveVio
             // gBother
             // 
             this.gBother.Controls.Add(this.label3);
-            this.gBother.Controls.Add(this.button2);
+            this.gBother.Controls.Add(this.btnsave);
             this.gBother.Controls.Add(this.lblfilemb);
             this.gBother.Controls.Add(this.txtto);
             this.gBother.Controls.Add(this.txtnumber);
@@ -141,15 +141,15 @@ namespace DalveVio
             this.label3.TabIndex = 5;
             this.label3.Text = "Save in:";
             // 
-            // button2
+            // btnsave
             // 
-            this.button2.Image = global::DalveVio.Properties.Resources.document_save_as;
-            this.button2.Location = new System.Drawing.Point(351, 72);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(29, 25);
-            this.button2.TabIndex = 4;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnsave.Image = global::DalveVio.Properties.Resources.document_save_as;
+            this.btnsave.Location = new System.Drawing.Point(351, 72);
+            this.btnsave.Name = "btnsave";
+            this.btnsave.Size = new System.Drawing.Size(29, 25);
+            this.btnsave.TabIndex = 4;
+            this.btnsave.UseVisualStyleBackColor = true;
+            this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
             // lblfilemb
             // 
@@ -251,7 +251,7 @@ namespace DalveVio
         private System.Windows.Forms.GroupBox gBother;
         private System.Windows.Forms.Label lblmethod;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnsave;
         private System.Windows.Forms.Label lblfilemb;
         private System.Windows.Forms.TextBox txtto;
         private System.Windows.Forms.TextBox txtnumber;

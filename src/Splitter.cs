@@ -139,7 +139,7 @@ namespace DalveVio
            
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnsave_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog fbd = new FolderBrowserDialog();
             if (fbd.ShowDialog() == DialogResult.OK)
