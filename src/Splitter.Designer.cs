@@ -33,12 +33,12 @@ namespace DalveVio
             this.gbFile = new System.Windows.Forms.GroupBox();
             this.btnopen = new System.Windows.Forms.Button();
             this.gBmethod = new System.Windows.Forms.GroupBox();
-            this.rBnmb = new System.Windows.Forms.RadioButton();
+            this.rBnbytes = new System.Windows.Forms.RadioButton();
             this.rBnfiles = new System.Windows.Forms.RadioButton();
             this.gBother = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
             this.btnsave = new System.Windows.Forms.Button();
-            this.lblfilemb = new System.Windows.Forms.Label();
+            this.lblfilebytes = new System.Windows.Forms.Label();
             this.txtto = new System.Windows.Forms.TextBox();
             this.txtnumber = new System.Windows.Forms.TextBox();
             this.lblmethod = new System.Windows.Forms.Label();
@@ -82,7 +82,7 @@ namespace DalveVio
             // 
             // gBmethod
             // 
-            this.gBmethod.Controls.Add(this.rBnmb);
+            this.gBmethod.Controls.Add(this.rBnbytes);
             this.gBmethod.Controls.Add(this.rBnfiles);
             this.gBmethod.Enabled = false;
             this.gBmethod.Location = new System.Drawing.Point(12, 69);
@@ -92,16 +92,16 @@ namespace DalveVio
             this.gBmethod.TabStop = false;
             this.gBmethod.Text = "Split method:";
             // 
-            // rBnmb
+            // rBnbytes
             // 
-            this.rBnmb.AutoSize = true;
-            this.rBnmb.Location = new System.Drawing.Point(15, 45);
-            this.rBnmb.Name = "rBnmb";
-            this.rBnmb.Size = new System.Drawing.Size(163, 17);
-            this.rBnmb.TabIndex = 1;
-            this.rBnmb.TabStop = true;
-            this.rBnmb.Text = "each volume of \'n\' bytes";
-            this.rBnmb.UseVisualStyleBackColor = true;
+            this.rBnbytes.AutoSize = true;
+            this.rBnbytes.Location = new System.Drawing.Point(15, 45);
+            this.rBnbytes.Name = "rBnbytes";
+            this.rBnbytes.Size = new System.Drawing.Size(163, 17);
+            this.rBnbytes.TabIndex = 1;
+            this.rBnbytes.TabStop = true;
+            this.rBnbytes.Text = "each volume of \'n\' bytes";
+            this.rBnbytes.UseVisualStyleBackColor = true;
             // 
             // rBnfiles
             // 
@@ -120,7 +120,7 @@ namespace DalveVio
             // 
             this.gBother.Controls.Add(this.label3);
             this.gBother.Controls.Add(this.btnsave);
-            this.gBother.Controls.Add(this.lblfilemb);
+            this.gBother.Controls.Add(this.lblfilebytes);
             this.gBother.Controls.Add(this.txtto);
             this.gBother.Controls.Add(this.txtnumber);
             this.gBother.Controls.Add(this.lblmethod);
@@ -151,14 +151,14 @@ namespace DalveVio
             this.btnsave.UseVisualStyleBackColor = true;
             this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
-            // lblfilemb
+            // lblfilebytes
             // 
-            this.lblfilemb.AutoSize = true;
-            this.lblfilemb.Location = new System.Drawing.Point(310, 27);
-            this.lblfilemb.Name = "lblfilemb";
-            this.lblfilemb.Size = new System.Drawing.Size(30, 13);
-            this.lblfilemb.TabIndex = 2;
-            this.lblfilemb.Text = "files";
+            this.lblfilebytes.AutoSize = true;
+            this.lblfilebytes.Location = new System.Drawing.Point(310, 27);
+            this.lblfilebytes.Name = "lblfilebytes";
+            this.lblfilebytes.Size = new System.Drawing.Size(30, 13);
+            this.lblfilebytes.TabIndex = 2;
+            this.lblfilebytes.Text = "files";
             // 
             // txtto
             // 
@@ -246,13 +246,13 @@ namespace DalveVio
         private System.Windows.Forms.Button btnopen;
         private System.Windows.Forms.GroupBox gbFile;
         private System.Windows.Forms.GroupBox gBmethod;
-        private System.Windows.Forms.RadioButton rBnmb;
+        private System.Windows.Forms.RadioButton rBnbytes;
         private System.Windows.Forms.RadioButton rBnfiles;
         private System.Windows.Forms.GroupBox gBother;
         private System.Windows.Forms.Label lblmethod;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button btnsave;
-        private System.Windows.Forms.Label lblfilemb;
+        private System.Windows.Forms.Label lblfilebytes;
         private System.Windows.Forms.TextBox txtto;
         private System.Windows.Forms.TextBox txtnumber;
         private System.Windows.Forms.Button btnsplit;

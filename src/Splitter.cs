@@ -112,11 +112,11 @@ namespace DalveVio
             if (rBnfiles.Checked == true)
             {
                 lblmethod.Text = "Split into:";
-                lblfilemb.Text = "files";
+                lblfilebytes.Text = "files";
             }
             else {
                 lblmethod.Text = "Split in volumes of:";
-                lblfilemb.Text = "bytes";
+                lblfilebytes.Text = "bytes";
             }
             // This handler also fires when the button is unchecked, so it covers both radio
             // buttons.
